@@ -1,0 +1,9 @@
+namespace BLL
+{
+    /// <summary>
+    /// This type declares no members, so it adds no behavior.
+    /// </summary>
+    public class EmptyClass
+    {
+    }
+}
