@@ -1,0 +1,9 @@
+using System;
+
+namespace Common
+{
+    public class StudentEntity
+    {
+        public Int32 StudentID { get; set; }
+    }
+}
