@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using DAL;
 using Common;
-using BLL;
 
 namespace BLL
 {
